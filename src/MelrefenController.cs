@@ -145,7 +145,7 @@ public class MelrefenController : MonoBehaviour
 
         if (UIanimation.GetCurrentAnimatorStateInfo(0).IsName("Grip_UI"))
         {
-            Debug.Log("Animation Reports Breathing");
+            Debug.Log("Animation Reports Grip");
 
             targetThree.SetActive(true);
 

@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// stripped from an ahead-of-time build. A graph calling those operators at runtime would then
     /// fail.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Equality stub for TMP_FontAsset. Every stub in this file follows the same three steps.

@@ -6,7 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// this file calls them.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The method name gives the component, but the body works on UnityEngine.Object.
