@@ -24,9 +24,8 @@ public class OverNightReset : MonoBehaviour
         if (currentTime.Date != lastCheckedDate.Date && timeOfDay >= targetTime)
         {
             TriggerNight(); // It's a new day and 1 AM has passed, trigger night
+            lastCheckedDate = currentTime; // Record the day whose night was flagged
         }
-
-        lastCheckedDate = currentTime; // Update the last checked date
     }
 
     /// <summary>

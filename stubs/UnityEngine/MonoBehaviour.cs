@@ -170,6 +170,7 @@ namespace UnityEngine
             foreach (GameObject go in GameObject.all.ToArray()) go.Destroy();
             SceneManagement.SceneManager.Reset();
             PlayerPrefs.values.Clear();
+            Input.BeginFrame();
             Input.EndFrame();
             Time.Reset();
         }
