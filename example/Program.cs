@@ -61,8 +61,16 @@ static class Program
         {
             float seconds = frame * DeltaTime;
             // The person picks the object up off its rest pose at 2 s, and turns it onto the Stable target at 4 s.
-            if (frame == 20) primary.transform.rotation = Quaternion.Euler(0, 30, 0);
-            if (frame == 40) primary.transform.rotation = Quaternion.Euler(0, 90, 0);
+            if (frame == 20)
+            {
+                Debug.Log($"[{seconds:F1} s] The person picks the object up.");
+                primary.transform.rotation = Quaternion.Euler(0, 30, 0);
+            }
+            if (frame == 40)
+            {
+                Debug.Log($"[{seconds:F1} s] The person turns it onto the Stable target and holds it there.");
+                primary.transform.rotation = Quaternion.Euler(0, 90, 0);
+            }
 
             Engine.RunFrame(DeltaTime);
 

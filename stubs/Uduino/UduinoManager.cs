@@ -31,8 +31,6 @@ namespace Uduino
             this.client = client;
         }
 
-        internal bool Connected => client.Connected;
-
         internal void WriteLine(string line)
         {
             byte[] bytes = Encoding.ASCII.GetBytes(line + "\n");

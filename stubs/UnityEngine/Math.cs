@@ -31,11 +31,6 @@ namespace UnityEngine
             Vector3 d = a - b;
             return (float)Math.Sqrt(Dot(d, d));
         }
-
-        public override string ToString()
-        {
-            return $"({x:F2}, {y:F2}, {z:F2})";
-        }
     }
 
     public struct Quaternion
