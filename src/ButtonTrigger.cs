@@ -12,6 +12,11 @@ public class ButtonTrigger : MonoBehaviour
         UduinoManager.Instance.alwaysRead = true;
     }
 
+    void OnDestroy()
+    {
+        UduinoManager.Instance.OnDataReceived -= OnDataReceived;
+    }
+
     void OnDataReceived(string data, UduinoDevice deviceName)
     {
         // Only the exact lines "1" and "0" move the button; any other message from a board is

@@ -13,6 +13,11 @@ public class ReadSensor : MonoBehaviour
         UduinoManager.Instance.OnDataReceived += OnDataReceived;
     }
 
+    void OnDestroy()
+    {
+        UduinoManager.Instance.OnDataReceived -= OnDataReceived;
+    }
+
     void Update()
     {
         UduinoDevice arduino = UduinoManager.Instance.GetBoard("myArduinoName");

@@ -21,6 +21,11 @@ public class SendCommandToArduino : MonoBehaviour
         StartCoroutine(Loop());
     }
 
+    void OnDestroy()
+    {
+        UduinoManager.Instance.OnDataReceived -= ReceviedData;
+    }
+
     /// <summary>
     /// The three values are sent every 0.1 s, about ten times a second, for as long as the
     /// component runs.

@@ -90,7 +90,7 @@ namespace FenvaVex
         override public void OnStateUpdate(Animator animator, AnimatorStateInfo stateInfo, int layerIndex)
         {
             // Checked every frame, so the trigger is set again on each frame the condition holds.
-            if (setTriggerIfTrue != null)
+            if (!string.IsNullOrEmpty(setTriggerIfTrue))
             {
                 // Set trigger.
                 if (CheckLogic())
