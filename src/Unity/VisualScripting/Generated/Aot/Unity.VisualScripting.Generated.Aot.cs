@@ -26,10 +26,10 @@ namespace Unity.VisualScripting.Generated.Aot
       UnityEngine.Object __arg2 = null;
       // The result is never read. The assignment is there only so the compiled body holds a direct
       // call to the operator.
-      bool __flag__31727;
+      bool result;
       // With UnityEngine.Object operands this is Unity's overloaded equality, not a plain
       // reference comparison. It also treats a destroyed object as equal to null.
-      __flag__31727 = __arg1 == __arg2;
+      result = __arg1 == __arg2;
       {
         // Naming this closed generic type with these exact type arguments makes the ahead-of-time
         // compiler emit code for it. Without runtime code generation, a graph cannot create that
@@ -52,10 +52,10 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__31731;
+      bool result;
       // This reaches UnityEngine.Object's own inequality operator. It follows the same
       // destroyed-object rule as that type's equality operator.
-      __flag__31731 = __arg1 != __arg2;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -70,11 +70,11 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Unity_VisualScripting_StateMachine_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__514;
+      bool result;
       // Unity's implicit bool conversion gives false for null and for an object that has been
       // destroyed, and true otherwise. That is why a destroyed object tests as absent in a graph
       // condition.
-      __flag__514 = __arg1;
+      result = __arg1;
       {
         // The type arguments are one operand type plus the bool result, matching the
         // single-argument conversion.
@@ -92,8 +92,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__517;
-      __flag__517 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -105,8 +105,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__521;
-      __flag__521 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -124,8 +124,8 @@ namespace Unity.VisualScripting.Generated.Aot
       // A null operand is enough, because the compiled call matters and the value of the argument
       // does not.
       UnityEngine.Object __arg1 = null;
-      bool __flag__1038;
-      __flag__1038 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -141,8 +141,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__1046;
-      __flag__1046 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -157,8 +157,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__1050;
-      __flag__1050 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -172,8 +172,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Dropdown_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__2299;
-      __flag__2299 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -185,8 +185,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2307;
-      __flag__2307 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -198,8 +198,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2311;
-      __flag__2311 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -214,8 +214,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Graphic_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__2390;
-      __flag__2390 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -227,8 +227,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2417;
-      __flag__2417 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -240,8 +240,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2421;
-      __flag__2421 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -255,8 +255,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_GraphicRaycaster_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__2574;
-      __flag__2574 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -268,8 +268,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2589;
-      __flag__2589 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -281,8 +281,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2593;
-      __flag__2593 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -296,8 +296,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Image_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__2736;
-      __flag__2736 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -309,8 +309,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2740;
-      __flag__2740 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -322,8 +322,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__2744;
-      __flag__2744 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -337,8 +337,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_InputField_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__3298;
-      __flag__3298 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -350,8 +350,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3306;
-      __flag__3306 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -363,8 +363,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3310;
-      __flag__3310 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -378,8 +378,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_AspectRatioFitter_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__3675;
-      __flag__3675 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -391,8 +391,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3678;
-      __flag__3678 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -404,8 +404,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3682;
-      __flag__3682 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -419,8 +419,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_CanvasScaler_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__3707;
-      __flag__3707 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -432,8 +432,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3715;
-      __flag__3715 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -445,8 +445,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3719;
-      __flag__3719 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -460,8 +460,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__3750;
-      __flag__3750 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -473,8 +473,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3758;
-      __flag__3758 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -486,8 +486,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__3762;
-      __flag__3762 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -501,8 +501,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__4420;
-      __flag__4420 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -514,8 +514,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4444;
-      __flag__4444 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -527,8 +527,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4448;
-      __flag__4448 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -542,8 +542,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__4547;
-      __flag__4547 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -555,8 +555,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4552;
-      __flag__4552 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -568,8 +568,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4556;
-      __flag__4556 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -585,8 +585,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__4601;
-      __flag__4601 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -598,8 +598,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4614;
-      __flag__4614 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -611,8 +611,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4618;
-      __flag__4618 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -626,8 +626,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_LayoutElement_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__4644;
-      __flag__4644 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -639,8 +639,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4649;
-      __flag__4649 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -652,8 +652,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4653;
-      __flag__4653 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -667,8 +667,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_LayoutGroup_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__4697;
-      __flag__4697 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -680,8 +680,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4702;
-      __flag__4702 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -693,8 +693,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__4706;
-      __flag__4706 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -708,8 +708,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__5507;
-      __flag__5507 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -721,8 +721,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__5510;
-      __flag__5510 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -734,8 +734,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__5514;
-      __flag__5514 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -749,8 +749,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_Mask_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__10924;
-      __flag__10924 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -762,8 +762,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__10931;
-      __flag__10931 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -775,8 +775,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__10935;
-      __flag__10935 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -790,8 +790,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__11299;
-      __flag__11299 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
@@ -803,8 +803,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__11314;
-      __flag__11314 = __arg1 == __arg2;
+      bool result;
+      result = __arg1 == __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -816,8 +816,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
       UnityEngine.Object __arg1 = null;
       UnityEngine.Object __arg2 = null;
-      bool __flag__11318;
-      __flag__11318 = __arg1 != __arg2;
+      bool result;
+      result = __arg1 != __arg2;
       {
         StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1, __arg2);
@@ -832,8 +832,8 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void UnityEngine_UI_RawImage_op_Implicit()
     {
       UnityEngine.Object __arg1 = null;
-      bool __flag__11346;
-      __flag__11346 = __arg1;
+      bool result;
+      result = __arg1;
       {
         StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
         invoker.Invoke(null, __arg1);
