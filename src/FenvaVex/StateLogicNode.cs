@@ -69,18 +69,15 @@ namespace FenvaVex
 
             if (useLogicMode == LOGIC_MODE.ALL)
             {
-                bool allTrue = logicData.All(data => data.State);
-                return allTrue;
+                return logicData.All(data => data.State);
             }
             else if (useLogicMode == LOGIC_MODE.SOME)
             {
-                bool anyTrue = logicData.Any(data => data.State);
-                return anyTrue;
+                return logicData.Any(data => data.State);
             }
             else if (useLogicMode == LOGIC_MODE.NONE)
             {
-                bool anyTrue = logicData.All(data => !data.State);
-                return anyTrue;
+                return logicData.All(data => !data.State);
             }
 
             return false;
